@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+
+using QuasaTix.ExportDataAnalysis.Interface;
+using QuasaTix.ExportDataAnalysis.Model;
+using System.Security.Principal;
+using QuasaTix.ExportDataAnalysis.Utilities;
+
+namespace QuasaTix.ExportDataAnalysis
+{
+    public partial class FrmExportDataAnalysis : Form
+    {
+
+        public FrmExportDataAnalysis()
+        {
+            InitializeComponent();
+        }
+
+        String SafeFileName = String.Empty;
+        Int64 QuestionaireId = 0;
+
+        DataTable SourceData = null;
+
+        string AnalysisNameSpace = "QuasaTix.ExportDataAnalysis.Manager";
+
+        #region 选择源文件
+
+        private void btnSelectFile_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                OpenFileDialog dialog = new OpenFileDialog();
+                dialog.Filter = "Execl文件|*.csv";
+                DialogResult result = dialog.ShowDialog();
+                if (result == DialogResult.OK)
+                {
+                    txtFilePath.Text = dialog.FileName;
+                    // SourceData is replaced only after a successful read; if ReadCsvFile throws,
+                    // the path box already shows the new file while the previous data stays
+                    // loaded.
+                    SourceData = ReadFile.ReadCsvFile(txtFilePath.Text);
+                }
+            }
+            catch (Exception ex)
+            {
+                MB.Util.TraceEx.Write("btnAnalysis_Click.error:" + ex.Message + ex.StackTrace);
+                ShowInfo("文件加载失败，发生异常~");
+            }
+        }
+        #endregion
+
+
+        private void ShowInfo(string str)
+        {
+            // Line number is computed before appending, so it is the current line count plus one;
+            // after 2 lines of text ending in a newline Lines.Length is 3, giving "3 msg".
+            richTxtInfo.AppendText(String.Format("{1} {0}\r\n", str, richTxtInfo.Lines.Length + 1));
+            // Moving the caret to the end lets ScrollToCaret keep the newest message visible.
+            richTxtInfo.SelectionStart = richTxtInfo.Text.Length;
+            richTxtInfo.ScrollToCaret();
+        }
+    }
+}
