@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Web.Script.Serialization;
 using System.Windows.Forms;
 
 
@@ -7,6 +10,7 @@ using QuasaTix.ExportDataAnalysis.Interface;
 using QuasaTix.ExportDataAnalysis.Model;
 using System.Security.Principal;
 using QuasaTix.ExportDataAnalysis.Utilities;
+using QuasaTix.ExportDataAnalysis.WS;
 
 namespace QuasaTix.ExportDataAnalysis
 {
@@ -51,6 +55,44 @@ namespace QuasaTix.ExportDataAnalysis
         }
         #endregion
 
+        #region 开始分析
+
+        private void btnAnalysis_Click(object sender, EventArgs e)
+        {
+            if (!Int64.TryParse(txtQuestionaireId.Text.Trim(), out QuestionaireId))
+            {
+                ShowInfo("请输入数字格式的问卷ID~");
+                return;
+            }
+            if (SourceData == null)
+            {
+                ShowInfo("请先选择源文件~");
+                return;
+            }
+            try
+            {
+                var questions = new JavaScriptSerializer().Deserialize<List<Dictionary<string, string>>>(new WSQuestionSoapClient().GetFrequencyQuestionType(QuestionaireId));
+                foreach (var question in questions)
+                {
+                    try
+                    {
+                        var analyse = (IQuestionAnalyse)Assembly.Load(AnalysisNameSpace).CreateInstance(AnalysisNameSpace + "." + question["QuestionType"] + "_Manager", false, BindingFlags.Default, null, new object[] { SourceData, question["QuestionName"] }, null, null);
+                        richTxtFrequency.AppendText(String.Format("{0} {1}\r\n", question["QuestionName"], analyse.Analysis()));
+                    }
+                    catch (ToolException ex)
+                    {
+                        ShowInfo(String.Format("{0} {1} {2}: {3}", ex.QuestionType, ex.QuestionName, ex.ErrorClassName, ex.Message));
+                    }
+                }
+                ShowInfo("分析完成~");
+            }
+            catch (Exception ex)
+            {
+                MB.Util.TraceEx.Write("btnAnalysis_Click.error:" + ex.Message + ex.StackTrace);
+                ShowInfo("分析失败，发生异常~");
+            }
+        }
+        #endregion
 
         private void ShowInfo(string str)
         {
