@@ -27,6 +27,8 @@ namespace QuasaTix.ExportDataAnalysis
 
         DataTable SourceData = null;
 
+        int InfoCount = 0;
+
         string AnalysisNameSpace = "QuasaTix.ExportDataAnalysis.Manager";
 
         #region 选择源文件
@@ -49,7 +51,7 @@ namespace QuasaTix.ExportDataAnalysis
             }
             catch (Exception ex)
             {
-                MB.Util.TraceEx.Write("btnAnalysis_Click.error:" + ex.Message + ex.StackTrace);
+                MB.Util.TraceEx.Write("btnSelectFile_Click.error:" + ex.Message + ex.StackTrace);
                 ShowInfo("文件加载失败，发生异常~");
             }
         }
@@ -96,9 +98,9 @@ namespace QuasaTix.ExportDataAnalysis
 
         private void ShowInfo(string str)
         {
-            // Line number is computed before appending, so it is the current line count plus one;
-            // after 2 lines of text ending in a newline Lines.Length is 3, giving "3 msg".
-            richTxtInfo.AppendText(String.Format("{1} {0}\r\n", str, richTxtInfo.Lines.Length + 1));
+            // Messages are numbered by their own count, so the n-th message is "n msg" even when
+            // a message spans several lines.
+            richTxtInfo.AppendText(String.Format("{1} {0}\r\n", str, ++InfoCount));
             // Moving the caret to the end lets ScrollToCaret keep the newest message visible.
             richTxtInfo.SelectionStart = richTxtInfo.Text.Length;
             richTxtInfo.ScrollToCaret();

@@ -1,15 +1,14 @@
 using QuasaTix.ExportDataAnalysis.Interface;
 using System.Collections.Generic;
 using System.Data;
-using System.Text.RegularExpressions;
 
 namespace QuasaTix.ExportDataAnalysis.Manager
 {
     public class QuestionaireAnalysis : IQuestionAnalyse
     {
         /// <summary>
-        /// Columns holds the names of the source columns whose names start with QuestionName, in
-        /// table order.
+        /// Columns holds the names of the source columns named QuestionName or starting with
+        /// QuestionName + "_", in table order.
         /// </summary>
         protected List<string> Columns
         {
@@ -43,9 +42,8 @@ namespace QuasaTix.ExportDataAnalysis.Manager
             this.QuestionName = QuestionName;
             foreach (DataColumn column in this.SourceData.Columns)
             {
-                // QuestionName is used as a regex pattern, so metacharacters in it change what
-                // matches. A prefix match also picks up Q10 when the name is Q1.
-                if (Regex.IsMatch(column.ColumnName, "^" + QuestionName))
+                // The question's own column, and its option columns such as Q1_A (not Q10).
+                if (column.ColumnName == QuestionName || column.ColumnName.StartsWith(QuestionName + "_"))
                 {
                     _Columns.Add(column.ColumnName);
                 }
