@@ -66,8 +66,17 @@ namespace QuasaTix.ExportDataAnalysis.Tests
             var failed = Analyse("1001", data);
             var info = Lines(failed, "richTxtInfo");
             Assert.StartsWith("1 MC Q1 MC_Manager: 题型分析错误", info[0]);
-            Assert.EndsWith(" 分析完成~", info[info.Length - 2]);
+            Assert.Equal("2 分析完成~", info[info.Length - 2]);
             Assert.Equal(new[] { "Q2", "Q3", "Q4", "Q5", "Q10", "" }, Array.ConvertAll(Lines(failed, "richTxtFrequency"), l => l.Split(' ')[0]));
+        }
+
+        [Fact]
+        public void ShowInfoNumbersEachMessage()
+        {
+            var form = new FrmExportDataAnalysis();
+            foreach (var message in new[] { "a", "b", "c" })
+                typeof(FrmExportDataAnalysis).GetMethod("ShowInfo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { message });
+            Assert.Equal(new[] { "1 a", "2 b", "3 c", "" }, Lines(form, "richTxtInfo"));
         }
     }
 }
