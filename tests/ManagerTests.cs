@@ -13,6 +13,7 @@ namespace QuasaTix.ExportDataAnalysis.Tests
     {
         /// <summary>
         /// A table of string cells, as ReadFile gives: a header, then one comma-separated line per row.
+        /// A short row leaves its last cells null.
         /// </summary>
         static DataTable Table(string header, params string[] rows)
         {
@@ -30,14 +31,15 @@ namespace QuasaTix.ExportDataAnalysis.Tests
         [Fact]
         public void SR()
         {
-            Assert.Equal("[" + Option("B", 3, 2, "66.67%") + "," + Option("A", 3, 1, "33.33%") + "]", new SR_Manager(Table("Q1", "B", "A", "", "B"), "Q1").Analysis());
+            Assert.Equal("[" + Option("B", 3, 2, "66.67%") + "," + Option("A", 3, 1, "33.33%") + "]", new SR_Manager(Table("ID,Q1", "1,B", "2,A", "3,", "4,B", "5"), "Q1").Analysis());
+            Assert.Equal("[" + Option("say \\\"hi\\\"", 1, 1, "100.00%") + "]", new SR_Manager(Table("Q1", "say \"hi\""), "Q1").Analysis());
             Assert.Equal("[]", new SR_Manager(Table("Q1", "", ""), "Q1").Analysis());
         }
 
         [Fact]
         public void MC()
         {
-            Assert.Equal("[" + Option("A", 3, 2, "66.67%") + "," + Option("B", 2, 1, "50.00%") + "]", new MC_Manager(Table("Q2_A,Q2_B,Q2_T", "1,0,bus", "1,1,", "0,,"), "Q2").Analysis());
+            Assert.Equal("[" + Option("A", 3, 2, "66.67%") + "," + Option("B", 2, 1, "50.00%") + "]", new MC_Manager(Table("Q2_A,Q2_B,Q2_T", "1,0,bus", "1,1,", "0,,", ""), "Q2").Analysis());
             Assert.Equal("MC", Assert.Throws<ToolException>(() => new MC_Manager(Table("Q2_A", "1", "a"), "Q2").Analysis()).QuestionType);
         }
 
@@ -45,7 +47,7 @@ namespace QuasaTix.ExportDataAnalysis.Tests
         public void MF()
         {
             Assert.Equal("[{\"option\":\"A\",\"total\":\"3\",\"avgscore\":\"4.00\"},{\"option\":\"B\",\"total\":\"0\",\"avgscore\":\"0.00\"}]",
-                new MF_Manager(Table("Q3_A_T,Q3_B_T,Q3_T", "4,,x", "5,,", "3,,"), "Q3").Analysis());
+                new MF_Manager(Table("Q3_A_T,Q3_B_T,Q3_T", "4,,x", "5,,", "3,,", ""), "Q3").Analysis());
         }
 
         [Fact]
@@ -53,16 +55,16 @@ namespace QuasaTix.ExportDataAnalysis.Tests
         {
             Assert.Equal("[{\"col\":\"A\",\"total\":\"3\",\"avgscore\":\"1.67\",\"options\":[{\"option\":\"1\",\"count\":\"2\",\"ratio\":\"66.67\"},{\"option\":\"3\",\"count\":\"1\",\"ratio\":\"33.33\"}]},"
                 + "{\"col\":\"B\",\"total\":\"2\",\"avgscore\":\"1.50\",\"options\":[{\"option\":\"2\",\"count\":\"1\",\"ratio\":\"50.00\"},{\"option\":\"1\",\"count\":\"1\",\"ratio\":\"50.00\"}]}]",
-                new R_Manager(Table("Q4_A,Q4_B", "1,2", "1,1", "3,"), "Q4").Analysis());
+                new R_Manager(Table("Q4_A,Q4_B", "1,2", "1,1", "3,", ""), "Q4").Analysis());
         }
 
         [Fact]
         public void MA()
         {
-            Assert.Equal("[{\"col\":\"R1\",\"options\":[" + Option("a", 2, 2, "100.00%") + "]},{\"col\":\"R2\",\"options\":[" + Option("b", 2, 1, "50.00%") + "," + Option("a", 2, 1, "50.00%") + "]}]",
-                new MA_Manager(Table("Q5_R1,Q5_R2", "a,b", "a,a"), "Q5").Analysis());
+            Assert.Equal("[{\"col\":\"R1\",\"options\":[" + Option("a", 2, 2, "100.00%") + "]},{\"col\":\"R2\",\"options\":[" + Option("b\\\"", 2, 1, "50.00%") + "," + Option("a", 2, 1, "50.00%") + "]}]",
+                new MA_Manager(Table("Q5_R1,Q5_R2", "a,b\"", "a,a", ""), "Q5").Analysis());
             Assert.Equal("[{\"col\":\"R1\",\"options\":[" + Option("X", 3, 2, "66.67%") + "," + Option("Y", 3, 1, "33.33%") + "]},{\"col\":\"R2\",\"options\":[" + Option("X", 1, 0, "0.00%") + "]}]",
-                new MA_Manager(Table("Q5_R1_X,Q5_R1_Y,Q5_R2_X", "1,0,0", "1,1,", "0,,"), "Q5").Analysis());
+                new MA_Manager(Table("Q5_R1_X,Q5_R1_Y,Q5_R2_X", "1,0,0", "1,1,", "0,,", ""), "Q5").Analysis());
             Assert.Equal("[{\"col\":\"R1\",\"options\":[" + Option("X", 2, 2, "100.00%") + "," + Option("Y", 2, 1, "50.00%") + "]}]",
                 new MA_Manager(Table("Q5_R1_X,Q5_R1_Y", "1,2", "0,"), "Q5").Analysis());
         }

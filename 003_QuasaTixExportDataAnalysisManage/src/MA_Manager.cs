@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
+using System.Web;
 using QuasaTix.ExportDataAnalysis.Model;
 
 namespace QuasaTix.ExportDataAnalysis.Manager
@@ -43,9 +44,8 @@ namespace QuasaTix.ExportDataAnalysis.Manager
                         var cols = item.Split('_');
                         if (cols.Length != 2) return;
                         var optionCol = cols[1];
-                        // A null cell throws on p.ToString(), because only empty strings are
-                        // filtered out.
-                        var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(item)).Where(p => !string.IsNullOrEmpty(p.ToString())).ToList();
+                        // Null and empty cells are skipped.
+                        var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(item)).Where(p => !string.IsNullOrEmpty(p)).ToList();
                         // Rows with no answers are dropped from the output entirely, not reported
                         // as zero.
                         if (tmpcol.Count == 0) return;
@@ -66,7 +66,7 @@ namespace QuasaTix.ExportDataAnalysis.Manager
                         {
                             if (!string.IsNullOrEmpty(tmpsb.ToString())) tmpsb.Append(",");
                             tmpsb.Append("{");
-                            tmpsb.Append(string.Format("\"option\":\"{0}\",\"total\":\"{1}\",\"count\":\"{2}\",\"ratio\":\"{3}\",\"openAnswers\":{4}", c.Option, totalCount, c.OptionCount, c.OptionRatio, "[]"));
+                            tmpsb.Append(string.Format("\"option\":\"{0}\",\"total\":\"{1}\",\"count\":\"{2}\",\"ratio\":\"{3}\",\"openAnswers\":{4}", HttpUtility.JavaScriptStringEncode(c.Option), totalCount, c.OptionCount, c.OptionRatio, "[]"));
                             tmpsb.Append("}");
                         }
 
@@ -96,7 +96,7 @@ namespace QuasaTix.ExportDataAnalysis.Manager
                             Col = tmp[1],
                             Option = tmp[2],
                         };
-                        var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(item)).Where(p => !string.IsNullOrEmpty(p.ToString())).ToList();
+                        var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(item)).Where(p => !string.IsNullOrEmpty(p)).ToList();
                         if (tmpcol.Count == 0) return;
                         model.Count = tmpcol.Count;
                         // Cells are trimmed before the comparison, so " 1" counts as checked here.

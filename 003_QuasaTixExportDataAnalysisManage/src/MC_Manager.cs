@@ -29,9 +29,8 @@ namespace QuasaTix.ExportDataAnalysis.Manager
                     // wherever it occurs in the name.
                     var colOption = optionName.Replace(QuestionName + "_", string.Empty);
 
-                    // Field<string> needs string-typed columns. A null cell throws on
-                    // p.ToString(), so the empty check never sees it.
-                    var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(optionName)).Where(p => !string.IsNullOrEmpty(p.ToString())).ToList();
+                    // Field<string> needs string-typed columns. Null and empty cells are skipped.
+                    var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(optionName)).Where(p => !string.IsNullOrEmpty(p)).ToList();
                     if (tmpcol.Count == 0) continue;
 
                     var totalCount = tmpcol.Count;

@@ -25,7 +25,7 @@ namespace QuasaTix.ExportDataAnalysis.Manager
                 {
                     var optionstr = optionName.Split('_');
                     if (optionstr.Length != 3) continue;
-                    var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(optionName)).Where(p => !string.IsNullOrEmpty(p.ToString())).ToList();
+                    var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(optionName)).Where(p => !string.IsNullOrEmpty(p)).ToList();
 
                     if (!string.IsNullOrEmpty(strBuilder.ToString())) strBuilder.Append(",");
                     strBuilder.Append("{");

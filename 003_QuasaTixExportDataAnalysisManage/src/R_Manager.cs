@@ -26,13 +26,12 @@ namespace QuasaTix.ExportDataAnalysis.Manager
                 {
                     var colOption = optionName.Replace(QuestionName + "_", string.Empty);
 
-                    var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(optionName)).Where(p => !string.IsNullOrEmpty(p.ToString())).ToList();
+                    var tmpcol = SourceData.AsEnumerable().Select(r => r.Field<string>(optionName)).Where(p => !string.IsNullOrEmpty(p)).ToList();
                     if (tmpcol.Count == 0) continue;
 
                     var totalCount = tmpcol.Count;
-                    // Groups are built on the raw text, but scoring trims it, so "2" and " 2"
-                    // appear as separate options with equal scores.
-                    var tmpResult = tmpcol.GroupBy(x => new { x })
+                    // Groups are built on the trimmed text, so "2" and " 2" are one option.
+                    var tmpResult = tmpcol.GroupBy(x => new { x = x.Trim() })
                                           .Select(t => new
                                           {
                                               Option = t.Key.x,

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
+using System.Web;
 
 
 namespace QuasaTix.ExportDataAnalysis.Manager
@@ -19,7 +20,7 @@ namespace QuasaTix.ExportDataAnalysis.Manager
             try
             {
                 //非空列
-                var dataCol = SourceData.AsEnumerable().Select(r => r.Field<string>(QuestionName)).Where(p => !string.IsNullOrEmpty(p.ToString())).ToList();
+                var dataCol = SourceData.AsEnumerable().Select(r => r.Field<string>(QuestionName)).Where(p => !string.IsNullOrEmpty(p)).ToList();
                 // If nobody answered, the result is an empty array rather than options with zero
                 // counts.
                 if (dataCol.Count == 0)
@@ -39,7 +40,7 @@ namespace QuasaTix.ExportDataAnalysis.Manager
                 {
                     if (!string.IsNullOrEmpty(srBuilder.ToString())) srBuilder.Append(",");
                     srBuilder.Append("{");
-                    srBuilder.Append(string.Format("\"option\":\"{0}\",\"total\":\"{1}\",\"count\":\"{2}\",\"ratio\":\"{3}\",\"openAnswers\":{4}", t.Option, totalCount, t.OptionCount, t.OptionRatio, "[]"));
+                    srBuilder.Append(string.Format("\"option\":\"{0}\",\"total\":\"{1}\",\"count\":\"{2}\",\"ratio\":\"{3}\",\"openAnswers\":{4}", HttpUtility.JavaScriptStringEncode(t.Option), totalCount, t.OptionCount, t.OptionRatio, "[]"));
                     srBuilder.Append("}");
                 }
 
