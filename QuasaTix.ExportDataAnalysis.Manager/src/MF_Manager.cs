@@ -17,11 +17,11 @@ namespace QuasaTix.ExportDataAnalysis.Manager
         }
         public override string Analysis()
         {
-            var questions = Columns.AsEnumerable().Where(p => p.EndsWith("_T")).ToList();
+            var openAnswersColumns = Columns.AsEnumerable().Where(p => p.EndsWith("_T")).ToList();
             var strBuilder = new StringBuilder();
             try
             {
-                foreach (var optionName in questions)
+                foreach (var optionName in openAnswersColumns)
                 {
                     var optionstr = optionName.Split('_');
                     if (optionstr.Length != 3) continue;

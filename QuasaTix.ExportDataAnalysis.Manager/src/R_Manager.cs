@@ -21,8 +21,8 @@ namespace QuasaTix.ExportDataAnalysis.Manager
             {
                 // Each non "_T" column is one ranked item. The cells hold the rank or score it was
                 // given.
-                var openAnswersColumns = Columns.Where(p => !p.EndsWith("_T")).ToList();
-                foreach (var optionName in openAnswersColumns)
+                var otherAnswersColumns = Columns.Where(p => !p.EndsWith("_T")).ToList();
+                foreach (var optionName in otherAnswersColumns)
                 {
                     var colOption = optionName.Replace(QuestionName + "_", string.Empty);
 
