@@ -24,7 +24,7 @@ namespace QuasaTix.ExportDataAnalysis.Manager
             var response = string.Empty;
             try
             {
-                var AnalysisColumns = Columns.AsEnumerable().Where(p => !p.EndsWith("_T")).ToList();
+                var AnalysisColumns = Columns.Where(p => !p.EndsWith("_T")).ToList();
                 var AnalysisModel = AnalysisColumns.Select(p => new { col = p, splitCount = p.Split('_').Count() });
 
                 // A split count of 1 means the column name has no underscore, so every column is

@@ -24,11 +24,11 @@ namespace QuasaTix.ExportDataAnalysis.Manager
             {
                 var sb = new StringBuilder();
                 // Only non "_T" columns take part in the analysis.
-                var AnalysisColumns = Columns.AsEnumerable().Where(p => !p.EndsWith("_T")).ToList();
+                var AnalysisColumns = Columns.Where(p => !p.EndsWith("_T")).ToList();
 
                 //确认是否是SR矩阵
                 var MT_SR_flag = true;
-                AnalysisColumns.ToList().ForEach(p =>
+                AnalysisColumns.ForEach(p =>
                 {
                     if (p.Split('_').Count() >= 3)
                     {
@@ -100,7 +100,7 @@ namespace QuasaTix.ExportDataAnalysis.Manager
                         if (tmpcol.Count == 0) return;
                         model.Count = tmpcol.Count;
                         // Cells are trimmed before the comparison, so " 1" counts as checked here.
-                        model.IsCheck = tmpcol.Where(p => p.Trim() != "0" && p.Trim() != "1").Count() == 0 ? true : false;
+                        model.IsCheck = tmpcol.Where(p => p.Trim() != "0" && p.Trim() != "1").Count() == 0;
                         if (IsCheck && model.IsCheck == false) IsCheck = false;
                         model.CheckedCount = tmpcol.Where(p => p.Trim() == "1").Count();
                         // Models are grouped per row label tmp[1], keeping column order within

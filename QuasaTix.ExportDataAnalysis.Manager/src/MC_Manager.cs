@@ -21,8 +21,8 @@ namespace QuasaTix.ExportDataAnalysis.Manager
             var strBuilder = new StringBuilder();
             try
             {
-                var openAnswersColumns = Columns.AsEnumerable().Where(p => p.EndsWith("_T")).ToList();
-                var otherAnswersColumns = Columns.AsEnumerable().Where(p => !p.EndsWith("_T")).ToList();
+                var openAnswersColumns = Columns.Where(p => p.EndsWith("_T")).ToList();
+                var otherAnswersColumns = Columns.Where(p => !p.EndsWith("_T")).ToList();
                 foreach (var optionName in otherAnswersColumns)
                 {
                     // Q1_A with QuestionName Q1 gives the option "A". The prefix is removed

@@ -17,7 +17,7 @@ namespace QuasaTix.ExportDataAnalysis.Manager
         }
         public override string Analysis()
         {
-            var openAnswersColumns = Columns.AsEnumerable().Where(p => p.EndsWith("_T")).ToList();
+            var openAnswersColumns = Columns.Where(p => p.EndsWith("_T")).ToList();
             var strBuilder = new StringBuilder();
             try
             {
